@@ -21,6 +21,8 @@ namespace FastMediaStorageCatalog
 
 		private Button buttonCategoryVideo;
 
+		private NodeInfo node;
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -55,6 +57,7 @@ namespace FastMediaStorageCatalog
 			this.buttonCategoryVideo.Size = new Size(99, 54);
 			this.buttonCategoryVideo.TabIndex = 4;
 			this.buttonCategoryVideo.UseVisualStyleBackColor = true;
+			this.buttonCategoryVideo.Click += new EventHandler(this.buttonCategoryVideo_Click);
 			this.buttonCategoryDoc.Image = Properties.Resources._1331159760_documents;
 			this.buttonCategoryDoc.Location = new Point(12, 90);
 			this.buttonCategoryDoc.Name = "buttonCategoryDoc";
@@ -68,6 +71,7 @@ namespace FastMediaStorageCatalog
 			this.buttonCategoryMusic.Size = new Size(99, 54);
 			this.buttonCategoryMusic.TabIndex = 2;
 			this.buttonCategoryMusic.UseVisualStyleBackColor = true;
+			this.buttonCategoryMusic.Click += new EventHandler(this.buttonCategoryMusic_Click);
 			base.AutoScaleDimensions = new SizeF(6f, 13f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.ClientSize = new Size(337, 221);
@@ -91,8 +95,36 @@ namespace FastMediaStorageCatalog
 			this.InitializeComponent();
 		}
 
+		/// <summary>
+		/// Edits the given entry: shows its Comment, and a category button stores the comment and
+		/// that category in it.
+		/// </summary>
+		internal SelectCategory(NodeInfo node) : this()
+		{
+			this.node = node;
+			this.textBox1.Text = node.Comment;
+		}
+
 		private void buttonCategoryDoc_Click(object sender, EventArgs e)
 		{
+			this.SetCategory("Doc");
+		}
+
+		private void buttonCategoryVideo_Click(object sender, EventArgs e)
+		{
+			this.SetCategory("Video");
+		}
+
+		private void buttonCategoryMusic_Click(object sender, EventArgs e)
+		{
+			this.SetCategory("Music");
+		}
+
+		private void SetCategory(string category)
+		{
+			this.node.Comment = this.textBox1.Text;
+			this.node.Category = category;
+			base.DialogResult = DialogResult.OK;
 		}
 	}
 }
