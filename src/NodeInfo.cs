@@ -41,7 +41,7 @@ namespace FastMediaStorageCatalog
 
         }
 
-        #region Properies
+        #region Properties
         public string Name
         {
             set
@@ -67,10 +67,9 @@ namespace FastMediaStorageCatalog
         }
 
         /// <summary>
-        /// Mirrors _isFolder. The property name is spelled this way, and callers must use that
-        /// spelling.
+        /// Mirrors _isFolder.
         /// </summary>
-        public Boolean isFoldert
+        public Boolean IsFolder
         {
             set
             {

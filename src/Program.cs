@@ -25,7 +25,7 @@ namespace FastMediaStorageCatalog
 			}
 			foreach (NodeInfo node in nodes)
 			{
-				Console.WriteLine("{0}\tsize={1}\tfolder={2}\tparent={3}\ttype={4}\tcategory={5}\tcomment={6}", node.Name, node.Filesize, node.isFoldert, node.ParentFolder, node.Filetype, node.Category, node.Comment);
+				Console.WriteLine("{0}\tsize={1}\tfolder={2}\tparent={3}\ttype={4}\tcategory={5}\tcomment={6}", node.Name, node.Filesize, node.IsFolder, node.ParentFolder, node.Filetype, node.Category, node.Comment);
 			}
 			return 0;
 		}

@@ -34,7 +34,7 @@ namespace FastMediaStorageCatalog.Tests
 		{
 			Assert.Equal(name, node.Name);
 			Assert.Equal(size, node.Filesize);
-			Assert.Equal(isFolder, node.isFoldert);
+			Assert.Equal(isFolder, node.IsFolder);
 			Assert.Equal(parent, node.ParentFolder);
 			Assert.Equal(type, node.Filetype);
 		}
